@@ -1,0 +1,10 @@
+using System.Windows.Controls;
+
+namespace DrataVo.CommonControls.UI.ItemsSelection {
+    public partial class SimpleMultiSelectionUserControl : UserControl {
+        public SimpleMultiSelectionUserControl() {
+            // Builds the XAML tree; AvailableItemsDataGrid stays null until this runs.
+            InitializeComponent();
+        }
+    }
+}

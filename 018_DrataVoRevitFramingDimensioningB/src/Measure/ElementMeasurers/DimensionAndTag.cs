@@ -1,0 +1,21 @@
+using Autodesk.Revit.DB;
+
+namespace DrataVo.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasurers
+{
+    /// <summary>
+    /// Pairs a placed dimension with its label tag; both setters are public and unchecked, so
+    /// either may be null.
+    /// </summary>
+    public class DimensionAndTag
+    {
+        public Dimension Dimension { get; set; }
+
+        public IndependentTag Tag { get; set; }
+
+        public DimensionAndTag(Dimension dimension, IndependentTag tag)
+        {
+            Dimension = dimension;
+            Tag = tag;
+        }
+    }
+}
