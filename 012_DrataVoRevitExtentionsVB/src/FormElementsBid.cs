@@ -1,14 +1,8 @@
 using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Mechanical;
-using Autodesk.Revit.UI;
-using DrataVo.Revit.UnitUtilities.UnitDisplay;
-using DrataVo.GlobalConstants;
 using DrataVo.Revit.Extentions;
 using DrataVo.ElementExtentions;
 using DrataVo.Geometry;
-using DrataVo.MepUtils;
 using DrataVo.ElementUtils;
-using DrataVo.Utilities;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;

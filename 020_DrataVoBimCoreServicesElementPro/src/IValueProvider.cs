@@ -1,0 +1,7 @@
+namespace DrataVo.Common.ValueProviders.Interfaces
+{
+    public interface IValueProvider<in TSource, out TValue>
+    {
+        TValue Provide(TSource source);
+    }
+}
