@@ -1,0 +1,9 @@
+namespace DrataVo.Wpf.Controls
+{
+    /// <summary>
+    /// Created by the preloader so that this assembly loads early.
+    /// </summary>
+    public class Preload
+    {
+    }
+}
