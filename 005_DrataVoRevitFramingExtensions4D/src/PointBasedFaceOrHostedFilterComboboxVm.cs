@@ -4,6 +4,7 @@ using DrataVo.Revit.FramingDimensioning.BusinessLogic.Model.Rule;
 using System.Collections.ObjectModel;
 using System.Windows;
 using Ac.Mui;
+using Localization = Ac.Mui.Localization;
 using DrataVo.Revit.FramingExtensions4D;
 
 namespace DrataVo.Revit.FramingExtensions4D

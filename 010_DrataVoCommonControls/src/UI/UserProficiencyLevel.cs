@@ -1,0 +1,8 @@
+namespace DrataVo.CommonControls.UI
+{
+    public enum UserProficiencyLevel
+    {
+        Basic,
+        Expert
+    }
+}
