@@ -3,10 +3,9 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 missing=""
-command -v mono >/dev/null || missing="$missing mono-devel"
-command -v xvfb-run >/dev/null || missing="$missing xvfb"
-command -v xauth >/dev/null || missing="$missing xauth"
-[ -e /usr/lib/libgdiplus.so ] || [ -e /usr/lib/libgdiplus.so.0 ] || missing="$missing libgdiplus"
+for package in mono-devel xvfb xauth libgdiplus; do
+  dpkg -s "$package" >/dev/null 2>&1 || missing="$missing $package"
+done
 if [ -n "$missing" ]; then
   apt-get update -qq
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $missing

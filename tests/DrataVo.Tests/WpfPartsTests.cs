@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using DrataVo.BimTreeCore.Models;
 using DrataVo.CommonControls.HelperClasses;
 using Xunit;
@@ -20,6 +21,14 @@ namespace DrataVo.Tests
             model.CloseView(false);
 
             Assert.Equal(new[] { false }, results);
+        }
+
+        [Fact]
+        public void IconService_ShipsTheGrayTrashIcon()
+        {
+            var trash = DrataVo.Revit.Extentions.IconService.IconService.instance.IconsGray["trash"];
+
+            Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, trash.Take(4));
         }
 
         public class Item
