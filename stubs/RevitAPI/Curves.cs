@@ -26,8 +26,6 @@ namespace Autodesk.Revit.DB
             return new Line(start, end);
         }
 
-        public XYZ Origin => _start;
-
         public XYZ Direction => (_end - _start).Normalize();
 
         public override XYZ GetEndPoint(int index)

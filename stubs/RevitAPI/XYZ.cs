@@ -33,8 +33,6 @@ namespace Autodesk.Revit.DB
         public XYZ CrossProduct(XYZ other) =>
             new XYZ(Y * other.Z - Z * other.Y, Z * other.X - X * other.Z, X * other.Y - Y * other.X);
 
-        public double DotProduct(XYZ other) => X * other.X + Y * other.Y + Z * other.Z;
-
         public bool IsAlmostEqualTo(XYZ other) => (this - other).GetLength() < 1e-9;
 
         public static XYZ operator +(XYZ a, XYZ b) => new XYZ(a.X + b.X, a.Y + b.Y, a.Z + b.Z);

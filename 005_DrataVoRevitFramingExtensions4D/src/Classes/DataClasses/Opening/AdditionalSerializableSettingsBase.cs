@@ -19,11 +19,12 @@ namespace DrataVo.Revit.FramingExtensions4D.Classes.DataClasses.Opening
             var writer = new StringWriter();
             new XmlSerializer(typeof(T)).Serialize(writer, value);
 
+            var text = writer.ToString();
             var setting = Settings.Find(s => s.Key == key);
             if (setting == null)
-                Settings.Add(new SerializedSetting { Key = key, Value = writer.ToString() });
+                Settings.Add(new SerializedSetting { Key = key, Value = text });
             else
-                setting.Value = writer.ToString();
+                setting.Value = text;
         }
     }
 
