@@ -41,7 +41,7 @@ namespace DrataVo.Revit.FramingExtensions4D.Forms
 			set { _wallFraming = value; }
 		}
 
-		private TreeNodeInfoVM _windowFraming = new TreeNodeInfoVM(global::DrataVo.Revit.FramingExtensions4D.Classes.Utils.FramingLocalizationUtils.GetString("globalCaptionWindowFraming", ""), "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\Window_Framing.png", "WindowFraming", "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\Window_Framing.png");
+		private TreeNodeInfoVM _windowFraming = new TreeNodeInfoVM(global::DrataVo.Revit.FramingExtensions4D.Classes.Utils.FramingLocalizationUtils.GetString("globalCaptionWindowFraming", ""), "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\Window_Framing.png", "WindowFraming", "WindowFraming");
 		public TreeNodeInfoVM WindowFraming
 		{
 			get { return _windowFraming; }

@@ -22,8 +22,8 @@ namespace DrataVo.Revit.FramingExtensions4D.Classes.Utils
         {
             if (setLeftRightInPerpendicularJoins)
             {
-                // The branches are opposite in the two methods: a 90-degree current marks next
-                // left end, while a 90-degree next marks current as T-end.
+                // Mirrored by NextIsPerpendicularSetCurrent: a 90-degree segment marks the other
+                // one's end, any other pitch marks a T-connection.
                 if (MitterByParameters.IsAngle90(current.GetRealPitch(_rotateBySlope, _bottomToTopDirection), _bottom))
                 {
                     next.IsEndLeft = true;
@@ -40,7 +40,7 @@ namespace DrataVo.Revit.FramingExtensions4D.Classes.Utils
             if (setLeftRightInPerpendicularJoins)
             {
                 // Only the flags set here are written; flags already set stay as they are.
-                if (!MitterByParameters.IsAngle90(next.GetRealPitch(_rotateBySlope, _bottomToTopDirection), _bottom))
+                if (MitterByParameters.IsAngle90(next.GetRealPitch(_rotateBySlope, _bottomToTopDirection), _bottom))
                 {
                     current.IsEndRight = true;
                 }

@@ -36,15 +36,13 @@ public partial class ConfigurationSelectionMainView : Window
 
     private void ViewClosing(object? sender, CancelEventArgs e)
     {
-        // The cast assumes the view model is a ConfigurationSelectionMainViewModel even though the
-        // constructor accepts the base type.
-        var vm = (ConfigurationSelectionMainViewModel)DataContext;
+        var vm = (ViewModelBaseForDetails)DataContext;
         vm.Close -= CloseView;
     }
 
     private void CloseView(bool result)
     {
-        var vm = (ConfigurationSelectionMainViewModel)DataContext;
+        var vm = (ViewModelBaseForDetails)DataContext;
         vm.Close -= CloseView;
         DialogResult = result;
         Close();

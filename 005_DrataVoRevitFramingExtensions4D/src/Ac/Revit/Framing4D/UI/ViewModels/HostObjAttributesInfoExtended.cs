@@ -1,5 +1,6 @@
 using Autodesk.Revit.DB;
 using System;
+using System.Runtime.InteropServices;
 using System.Windows;
 using System.Windows.Interop;
 using System.Windows.Media;
@@ -46,10 +47,21 @@ namespace Ac.Revit.Framing4D.UI.ViewModels
             System.Drawing.Bitmap view = frameHostType.GetPreviewImage(new System.Drawing.Size(256, 256));
             if (view != null)
             {
-                // GetHbitmap creates a GDI handle that is never deleted here, and the Bitmap
-                // itself is not disposed.
-                PreviewImage = Imaging.CreateBitmapSourceFromHBitmap(view.GetHbitmap(), IntPtr.Zero, Int32Rect.Empty, BitmapSizeOptions.FromWidthAndHeight(32,32));
+                // The BitmapSource keeps its own copy, so the GDI handle and the Bitmap are released.
+                IntPtr hBitmap = view.GetHbitmap();
+                try
+                {
+                    PreviewImage = Imaging.CreateBitmapSourceFromHBitmap(hBitmap, IntPtr.Zero, Int32Rect.Empty, BitmapSizeOptions.FromWidthAndHeight(32,32));
+                }
+                finally
+                {
+                    DeleteObject(hBitmap);
+                    view.Dispose();
+                }
             }
         }
+
+        [DllImport("gdi32.dll")]
+        private static extern bool DeleteObject(IntPtr hObject);
     }
 }
