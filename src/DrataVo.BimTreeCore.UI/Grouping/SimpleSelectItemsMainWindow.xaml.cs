@@ -41,9 +41,9 @@ namespace DrataVo.BimTreeCore.UI.Grouping
 
         }
 
-        public void CloseView(bool b)
+        public void CloseView(bool result)
         {
-            DialogResult = b;
+            DialogResult = result;
             ((Wpf.Extensions.Base.ViewModelBase)DataContext).Close -= CloseView;
             // Close() raises Closing again, so CanClose can still cancel a close the view model
             // asked for.

@@ -43,9 +43,9 @@ namespace DrataVo.BimTreeCore.UI.Model
 
         }
 
-        void CloseView(bool b)
+        void CloseView(bool result)
         {
-            DialogResult = b;
+            DialogResult = result;
             ((BimRepresenterModel)DataContext).Close -= CloseView;
             Close();
         }

@@ -40,9 +40,9 @@ namespace DrataVo.BimTreeCore.UI.ParametersSelection
 
         }
 
-        public void CloseView(bool b)
+        public void CloseView(bool result)
         {
-            DialogResult = b;
+            DialogResult = result;
             ((Wpf.Extensions.Base.ViewModelBase)DataContext).Close -= CloseView;
             // Closing runs again here, so CanClose can still veto this close.
             Close();

@@ -46,7 +46,7 @@ public class GetValueViewModel : ViewModelBaseForDetails
         set
         {
             _value = value;
-            OnPropertyChanged(nameof(Value));;
+            OnPropertyChanged(nameof(Value));
         }
     }
     
