@@ -966,18 +966,18 @@ namespace DrataVo.Revit.FramingExtensions4D.Forms
 		/// </summary>
 		public string GetPreviewImage(string tag, StudType studType)
 		{
-			string acEFix = "";
+			string prefix = "";
 			switch (Ct)
 			{
 				case Config.ConfigurationType.VerticalSiding:
-					acEFix = "VerticalSiding";
+					prefix = "VerticalSiding";
 					break;
 				case Config.ConfigurationType.WoodLog:
 				case Config.ConfigurationType.Siding:
-					acEFix = "Log";
+					prefix = "Log";
 					break;
 				case Config.ConfigurationType.Batting:
-					acEFix = "Batten";
+					prefix = "Batten";
 					break;
 				case Config.ConfigurationType.Wood:
 				{
@@ -985,7 +985,7 @@ namespace DrataVo.Revit.FramingExtensions4D.Forms
 					// this branch.
 					if (Ft != FrameHostType.WallFrame)
 					{
-						acEFix = "Floor";
+						prefix = "Floor";
 					}
 
 					break;
@@ -1002,21 +1002,21 @@ namespace DrataVo.Revit.FramingExtensions4D.Forms
 							{
 								case StudType.HeaderStud:
 								case StudType.TopSupportHeaderStud:
-									return acEFix + "WindowFraming_Header";
+									return prefix + "WindowFraming_Header";
 								case StudType.KingStud:
-									return acEFix + "WindowFraming_King_Studs";
+									return prefix + "WindowFraming_King_Studs";
 								case StudType.SillStud:
-									return acEFix + "WindowFraming_Sill";
+									return prefix + "WindowFraming_Sill";
 								case StudType.TrimmerStud:
-									return acEFix + "WindowFraming_Trimmer_Studs";
+									return prefix + "WindowFraming_Trimmer_Studs";
 								case StudType.TopTrimmerStud:
-									return acEFix + "WindowFraming_Top_Trimmer_Studs";
+									return prefix + "WindowFraming_Top_Trimmer_Studs";
 								case StudType.BottomCripleStud:
-									return acEFix + "WindowFraming_Bottom_Cripple_Studs";
+									return prefix + "WindowFraming_Bottom_Cripple_Studs";
 								case StudType.TopCrippleStud:
-									return acEFix + "WindowFraming_Top_Cripple_Studs";
+									return prefix + "WindowFraming_Top_Cripple_Studs";
 								case StudType.BottomTrimmerStud:
-									return acEFix + "WindowFraming_Bottom_Trimmer_Studs";
+									return prefix + "WindowFraming_Bottom_Trimmer_Studs";
 							}
 							// Stud types with no dedicated window image fall back to the node's
 							// own preview tag.
@@ -1028,18 +1028,18 @@ namespace DrataVo.Revit.FramingExtensions4D.Forms
 							{
 								case StudType.HeaderStud:
 								case StudType.TopSupportHeaderStud:
-									return acEFix + "DoorFraming_Header";
+									return prefix + "DoorFraming_Header";
 								case StudType.KingStud:
-									return acEFix + "DoorFraming_King_Studs";
+									return prefix + "DoorFraming_King_Studs";
 								case StudType.SillStud:
 									// Door sills reuse the window sill image name.
-									return acEFix + "WindowFraming_Sill";
+									return prefix + "WindowFraming_Sill";
 								case StudType.TrimmerStud:
-									return acEFix + "DoorFraming_Trimmer_Studs";
+									return prefix + "DoorFraming_Trimmer_Studs";
 								case StudType.TopTrimmerStud:
-									return acEFix + "DoorFraming_Top_Trimmer_Studs";
+									return prefix + "DoorFraming_Top_Trimmer_Studs";
 								case StudType.TopCrippleStud:
-									return acEFix + "DoorFraming_Top_Cripple_Studs";
+									return prefix + "DoorFraming_Top_Cripple_Studs";
 									
 							}
 							return DoorFraming.PreviewResourceImage;
@@ -1049,7 +1049,7 @@ namespace DrataVo.Revit.FramingExtensions4D.Forms
 							switch (studType)
 							{
 								case StudType.TopStud:
-									return acEFix + "WallFraming" + "_Top_Plate";
+									return prefix + "WallFraming" + "_Top_Plate";
 								case StudType.BottomStud:
 								{
 									// For bottom plates the tag selects the variant. For example,
@@ -1059,22 +1059,22 @@ namespace DrataVo.Revit.FramingExtensions4D.Forms
 									switch (tag)
 									{
 										case "Bottom_Plate_Cut":
-											return acEFix + "WallFraming" + "_Bottom_Plate_Cut";
+											return prefix + "WallFraming" + "_Bottom_Plate_Cut";
 										case "Bottom_Plate__Not_Cut":
-											return acEFix + "WallFraming" + "_Bottom_Plate__Not_Cut";
+											return prefix + "WallFraming" + "_Bottom_Plate__Not_Cut";
 										default:
-											return acEFix + "WallFraming" + "_Bottom_Plate";
+											return prefix + "WallFraming" + "_Bottom_Plate";
 									}
 								}
 								case StudType.NoggingStud:
 									// Nogging studs use the tab tag itself. For example, Floor
 									// with "Nogging" gives "FloorNogging".
-									return acEFix + tag;
+									return prefix + tag;
 								case StudType.VerticalStud:
-									return acEFix + "WallFraming" + "_Vertical_Stud";
+									return prefix + "WallFraming" + "_Vertical_Stud";
 								case StudType.WallEndFEnd:
 								default:
-									return acEFix + "OpeningFrame";
+									return prefix + "OpeningFrame";
 							}
 						}
 				}

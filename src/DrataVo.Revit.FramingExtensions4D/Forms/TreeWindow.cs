@@ -141,11 +141,11 @@ namespace DrataVo.Revit.FramingExtensions4D.Forms
         /// </summary>
         private void TestInit()
         {
-            CommonDimensioningInViewTabProvider vPrividerTest = new CommonDimensioningInViewTabProvider();
+            CommonDimensioningInViewTabProvider inViewTabProvider = new CommonDimensioningInViewTabProvider();
             DimensioningRulesTabProvider dimensioningTabProvider = new DimensioningRulesTabProvider();
             NonStandartCutsTabProvider nsTabProvider = new NonStandartCutsTabProvider();
             StandartCutsTabProvider scTabProvider = new StandartCutsTabProvider();
-            OpeningsTabProvider oentabprovider = new OpeningsTabProvider();
+            OpeningsTabProvider openingsTabProvider = new OpeningsTabProvider();
             MeSlitOnEqualityTabProvider spTabProvider = new MeSlitOnEqualityTabProvider();
 
             SmartDimensioningTabProvider smartDimensioningTabProvider = new SmartDimensioningTabProvider();
@@ -154,16 +154,16 @@ namespace DrataVo.Revit.FramingExtensions4D.Forms
             string mainElementTreeNodeName = "Main Element Geometry";
             ObservableCollectionEx<ITreeViewTabProvider> mainNodeTab = new ObservableCollectionEx<ITreeViewTabProvider>()
             {
-                vPrividerTest,
+                inViewTabProvider,
                 dimensioningTabProvider,
                 nsTabProvider,
                 scTabProvider,
-                oentabprovider,
+                openingsTabProvider,
                 spTabProvider
             };
 
-            TreeViewNodeProvider mainTestTreeMode = new TreeViewNodeProvider(mainElementTreeNodeName, mainNodeTab, "MainElementGeometry");
-            mainTestTreeMode.ImageResourceName = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\SM\\Tree\\MainGeometry.png";
+            TreeViewNodeProvider mainTreeNode = new TreeViewNodeProvider(mainElementTreeNodeName, mainNodeTab, "MainElementGeometry");
+            mainTreeNode.ImageResourceName = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\SM\\Tree\\MainGeometry.png";
             string smName = "Smart Dimensions";
             ObservableCollectionEx<ITreeViewTabProvider> smart = new ObservableCollectionEx<ITreeViewTabProvider>()
             {
@@ -173,31 +173,31 @@ namespace DrataVo.Revit.FramingExtensions4D.Forms
             smartDimsNode.ImageResourceName = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\SM\\Tree\\SmartDimensions.png";
 
 
-            this.TreeNodes.Add(mainTestTreeMode);
+            this.TreeNodes.Add(mainTreeNode);
             this.TreeNodes.Add(smartDimsNode);
 
-            DimensionPriorityTabProvider dpp = new DimensionPriorityTabProvider();
+            DimensionPriorityTabProvider dimPriorityTabProvider = new DimensionPriorityTabProvider();
             string dimPriorityName = "Dimensioning Priority & Notes";
 
-            ObservableCollectionEx<ITreeViewTabProvider> dp = new ObservableCollectionEx<ITreeViewTabProvider>()
+            ObservableCollectionEx<ITreeViewTabProvider> dimPriorityTabs = new ObservableCollectionEx<ITreeViewTabProvider>()
             {
-                dpp,
+                dimPriorityTabProvider,
             };
 
-            TreeViewNodeProvider dpNore = new TreeViewNodeProvider(dimPriorityName, dp, "DimPriority");
-            dpNore.ImageResourceName = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\SM\\Tree\\DimensioningPriority.png";
-            this.TreeNodes.Add(dpNore);
+            TreeViewNodeProvider dimPriorityNode = new TreeViewNodeProvider(dimPriorityName, dimPriorityTabs, "DimPriority");
+            dimPriorityNode.ImageResourceName = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\SM\\Tree\\DimensioningPriority.png";
+            this.TreeNodes.Add(dimPriorityNode);
 
-            NotePositioningTabProvider numProvider = new NotePositioningTabProvider();
-            string numName = "Note Positioning";
-            ObservableCollectionEx<ITreeViewTabProvider> num = new ObservableCollectionEx<ITreeViewTabProvider>()
+            NotePositioningTabProvider notePositioningTabProvider = new NotePositioningTabProvider();
+            string notePositioningName = "Note Positioning";
+            ObservableCollectionEx<ITreeViewTabProvider> notePositioningTabs = new ObservableCollectionEx<ITreeViewTabProvider>()
             {
-                numProvider,
+                notePositioningTabProvider,
             };
-            TreeViewNodeProvider numNode = new TreeViewNodeProvider(numName, num, "DimPriority");
-            numNode.ImageResourceName = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\SM\\Tree\\NotePositioning.png";
+            TreeViewNodeProvider notePositioningNode = new TreeViewNodeProvider(notePositioningName, notePositioningTabs, "DimPriority");
+            notePositioningNode.ImageResourceName = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\SM\\Tree\\NotePositioning.png";
 
-            this.TreeNodes.Add(numNode);
+            this.TreeNodes.Add(notePositioningNode);
             // Runs once after all nodes are added, so every tab starts with images that match the
             // current settings. Called earlier, it would only reach the nodes already in
             // TreeNodes.
