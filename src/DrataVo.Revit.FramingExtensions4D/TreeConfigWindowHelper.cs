@@ -14,65 +14,64 @@ namespace DrataVo.Revit.FramingExtensions4D
         {
             // Pack URIs resolve inside this add-in's own assembly, so the paths must match the
             // folders where the XAML files are built as resources.
-            ResourceDictionary headerTemplateResourceDictionary = new ResourceDictionary
+            ResourceDictionary comboBoxDictionary = new ResourceDictionary
             {
                 Source = new Uri( @"pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\Forms\Dictionaries\ComboBox.xaml", UriKind.RelativeOrAbsolute)
             };
 
-            ResourceDictionary headerTemplateResourceDictionary1 = new ResourceDictionary
+            ResourceDictionary headerTemplatesDictionary = new ResourceDictionary
             {
                 Source = new Uri( @"pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\Forms\Dictionaries\HeaderTemplates.xaml", UriKind.RelativeOrAbsolute)
             };
 
-            ResourceDictionary headerTemplateResourceDictionary2 = new ResourceDictionary
+            ResourceDictionary smartAssembliesTemplatesDictionary = new ResourceDictionary
             {
                 Source = new Uri( @"pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\Forms\SmartAssemblies\Templates.xaml", UriKind.RelativeOrAbsolute)
             };
-            ResourceDictionary headerTemplateResourceDictionary3 = new ResourceDictionary
+            ResourceDictionary smartAssembliesConfigTemplatesDictionary = new ResourceDictionary
             {
                 Source = new Uri( @"pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\Forms\SmartAssemblies\ConfigTemplates.xaml", UriKind.RelativeOrAbsolute)
             };
-            ResourceDictionary headerTemplateResourceDictionary4 = new ResourceDictionary
+            ResourceDictionary partConfigurationTabTemplatesDictionary = new ResourceDictionary
             {
                 Source = new Uri( @"pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\Forms\PartConfiguration\View\TabTemplates.xaml", UriKind.RelativeOrAbsolute)
             };
-            ResourceDictionary headerTemplateResourceDictionary5 = new ResourceDictionary
+            ResourceDictionary customJoinTabTemplatesDictionary = new ResourceDictionary
             {
                 Source = new Uri( @"pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\Classes\Joins\CustomFramingJoins\ViewModel\CustomJoinVmTabTemplates.xaml", UriKind.RelativeOrAbsolute)
             };
-            ResourceDictionary headerTemplateResourceDictionary6 = new ResourceDictionary
+            ResourceDictionary hipValleyTabTemplatesDictionary = new ResourceDictionary
             {
                 Source = new Uri( @"pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\Classes\Roof\HipValley\HipValleyConfigVmTabTemplates.xaml", UriKind.RelativeOrAbsolute)
             };
-            ResourceDictionary headerTemplateResourceDictionary7 = new ResourceDictionary
+            ResourceDictionary framingDimensioningTabTemplatesDictionary = new ResourceDictionary
             {
                 Source = new Uri( @"pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\Forms\FramingDimensioning\UI\Resources\TemplateResources\TabTemplates.xaml", UriKind.RelativeOrAbsolute)
             };
 
-            // The interpolated string has no placeholders, so the path is taken literally.
-            ResourceDictionary headerTemplateResourceDictionary8 = new ResourceDictionary
+            ResourceDictionary cncMarkingTemplatesDictionary = new ResourceDictionary
             {
-                Source = new Uri($@"pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\Classes\CNC\MarkingConfig\Templates.xaml", UriKind.RelativeOrAbsolute)
+                Source = new Uri(@"pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\Classes\CNC\MarkingConfig\Templates.xaml", UriKind.RelativeOrAbsolute)
             };
 
-            ResourceDictionary headerTemplateResourceDictionary9 = new ResourceDictionary
+            ResourceDictionary numberingSetupTabTemplatesDictionary = new ResourceDictionary
             {
-                Source = new Uri($@"pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\Classes\Mark\NumberingSetup\View\NumberingSetupTabTemplates.xaml", UriKind.RelativeOrAbsolute)
+                Source = new Uri(@"pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\Classes\Mark\NumberingSetup\View\NumberingSetupTabTemplates.xaml", UriKind.RelativeOrAbsolute)
             };
 
 
             // Order matters: when two dictionaries define the same key, lookup uses the one added
             // last.
-            window.Resources.MergedDictionaries.Add(headerTemplateResourceDictionary);
-            window.Resources.MergedDictionaries.Add(headerTemplateResourceDictionary1);
-            window.Resources.MergedDictionaries.Add(headerTemplateResourceDictionary2);
-            window.Resources.MergedDictionaries.Add(headerTemplateResourceDictionary3);
-            window.Resources.MergedDictionaries.Add(headerTemplateResourceDictionary4);
-            window.Resources.MergedDictionaries.Add(headerTemplateResourceDictionary5);
-            window.Resources.MergedDictionaries.Add(headerTemplateResourceDictionary6);
-            window.Resources.MergedDictionaries.Add(headerTemplateResourceDictionary7);
-            window.Resources.MergedDictionaries.Add(headerTemplateResourceDictionary8);
-            window.Resources.MergedDictionaries.Add(headerTemplateResourceDictionary9);
+            window.Resources.MergedDictionaries.Add(comboBoxDictionary);
+            window.Resources.MergedDictionaries.Add(headerTemplatesDictionary);
+            window.Resources.MergedDictionaries.Add(smartAssembliesTemplatesDictionary);
+            window.Resources.MergedDictionaries.Add(smartAssembliesConfigTemplatesDictionary);
+            window.Resources.MergedDictionaries.Add(partConfigurationTabTemplatesDictionary);
+            window.Resources.MergedDictionaries.Add(customJoinTabTemplatesDictionary);
+            window.Resources.MergedDictionaries.Add(hipValleyTabTemplatesDictionary);
+            window.Resources.MergedDictionaries.Add(framingDimensioningTabTemplatesDictionary);
+            window.Resources.MergedDictionaries.Add(cncMarkingTemplatesDictionary);
+            window.Resources.MergedDictionaries.Add(numberingSetupTabTemplatesDictionary);
         }
 
 
@@ -84,13 +83,13 @@ namespace DrataVo.Revit.FramingExtensions4D
         {
            
             
-            ResourceDictionary headerTemplateResourceDictionary = new ResourceDictionary
+            ResourceDictionary trussMemberMarkTabTemplatesDictionary = new ResourceDictionary
             {
-                Source = new Uri($@"pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\TrussRT\TrussMemberMark\View\TrussMemberMarkTabTemplates.xaml", UriKind.RelativeOrAbsolute)
+                Source = new Uri(@"pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\TrussRT\TrussMemberMark\View\TrussMemberMarkTabTemplates.xaml", UriKind.RelativeOrAbsolute)
             };
 
 
-            window.Resources.MergedDictionaries.Add(headerTemplateResourceDictionary);
+            window.Resources.MergedDictionaries.Add(trussMemberMarkTabTemplatesDictionary);
         }
 
 

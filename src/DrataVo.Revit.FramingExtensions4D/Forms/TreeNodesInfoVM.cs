@@ -296,22 +296,22 @@ namespace DrataVo.Revit.FramingExtensions4D.Forms
 			// The prefix is prepended to each node's default preview tag. For example, WallFraming
 			// "OpeningFrame" becomes "FloorOpeningFrame", and Nogging2 "Bridging" becomes
 			// "FloorBridging". Running this twice on the same instance would double the prefix.
-			var proiFix = "Floor";
-			result.WallFraming.PreviewResourceImage = proiFix + result.WallFraming.PreviewResourceImage;
+			var prefix = "Floor";
+			result.WallFraming.PreviewResourceImage = prefix + result.WallFraming.PreviewResourceImage;
 
-			result.WindowFraming.PreviewResourceImage = proiFix + result.WindowFraming.PreviewResourceImage;
-			result.DoorFraming.PreviewResourceImage = proiFix + result.DoorFraming.PreviewResourceImage;
-			result.OpeningFraming.PreviewResourceImage = proiFix + result.OpeningFraming.PreviewResourceImage;
+			result.WindowFraming.PreviewResourceImage = prefix + result.WindowFraming.PreviewResourceImage;
+			result.DoorFraming.PreviewResourceImage = prefix + result.DoorFraming.PreviewResourceImage;
+			result.OpeningFraming.PreviewResourceImage = prefix + result.OpeningFraming.PreviewResourceImage;
 
-			result.LConnection.PreviewResourceImage = proiFix + result.LConnection.PreviewResourceImage;
-			result.TConnection.PreviewResourceImage = proiFix + result.TConnection.PreviewResourceImage;
-			result.FConnection.PreviewResourceImage = proiFix + result.FConnection.PreviewResourceImage;
-			result.VConnection.PreviewResourceImage = proiFix + result.VConnection.PreviewResourceImage;
+			result.LConnection.PreviewResourceImage = prefix + result.LConnection.PreviewResourceImage;
+			result.TConnection.PreviewResourceImage = prefix + result.TConnection.PreviewResourceImage;
+			result.FConnection.PreviewResourceImage = prefix + result.FConnection.PreviewResourceImage;
+			result.VConnection.PreviewResourceImage = prefix + result.VConnection.PreviewResourceImage;
 
-			result.Ridge.PreviewResourceImage = proiFix + result.Ridge.PreviewResourceImage;
-			result.Nogging.PreviewResourceImage = proiFix + result.Nogging.PreviewResourceImage;
-			result.Nogging2.PreviewResourceImage = proiFix + result.Nogging2.PreviewResourceImage;
-			result.VerticalNogging.PreviewResourceImage = proiFix + result.VerticalNogging.PreviewResourceImage;
+			result.Ridge.PreviewResourceImage = prefix + result.Ridge.PreviewResourceImage;
+			result.Nogging.PreviewResourceImage = prefix + result.Nogging.PreviewResourceImage;
+			result.Nogging2.PreviewResourceImage = prefix + result.Nogging2.PreviewResourceImage;
+			result.VerticalNogging.PreviewResourceImage = prefix + result.VerticalNogging.PreviewResourceImage;
 			// Brace keeps its default tag "Bracing" without the prefix.
 			result.Brace.PreviewResourceImage = result.Brace.PreviewResourceImage;
 
@@ -373,22 +373,22 @@ namespace DrataVo.Revit.FramingExtensions4D.Forms
 
 			// Same prefixing rule as the floor template. For example, Ridge "OpeningFrame" becomes
 			// "RoofOpeningFrame".
-			var proiFix = "Roof";
-			result.WallFraming.PreviewResourceImage = proiFix + result.WallFraming.PreviewResourceImage;
+			var prefix = "Roof";
+			result.WallFraming.PreviewResourceImage = prefix + result.WallFraming.PreviewResourceImage;
 
-			result.WindowFraming.PreviewResourceImage = proiFix + result.WindowFraming.PreviewResourceImage;
-			result.DoorFraming.PreviewResourceImage = proiFix + result.DoorFraming.PreviewResourceImage;
-			result.OpeningFraming.PreviewResourceImage = proiFix + result.OpeningFraming.PreviewResourceImage;
+			result.WindowFraming.PreviewResourceImage = prefix + result.WindowFraming.PreviewResourceImage;
+			result.DoorFraming.PreviewResourceImage = prefix + result.DoorFraming.PreviewResourceImage;
+			result.OpeningFraming.PreviewResourceImage = prefix + result.OpeningFraming.PreviewResourceImage;
 
-			result.LConnection.PreviewResourceImage = proiFix + result.LConnection.PreviewResourceImage;
-			result.TConnection.PreviewResourceImage = proiFix + result.TConnection.PreviewResourceImage;
-			result.FConnection.PreviewResourceImage = proiFix + result.FConnection.PreviewResourceImage;
-			result.VConnection.PreviewResourceImage = proiFix + result.VConnection.PreviewResourceImage;
+			result.LConnection.PreviewResourceImage = prefix + result.LConnection.PreviewResourceImage;
+			result.TConnection.PreviewResourceImage = prefix + result.TConnection.PreviewResourceImage;
+			result.FConnection.PreviewResourceImage = prefix + result.FConnection.PreviewResourceImage;
+			result.VConnection.PreviewResourceImage = prefix + result.VConnection.PreviewResourceImage;
 
-			result.Ridge.PreviewResourceImage = proiFix + result.Ridge.PreviewResourceImage;
-			result.Nogging.PreviewResourceImage = proiFix + result.Nogging.PreviewResourceImage;
-			result.Nogging2.PreviewResourceImage = proiFix + result.Nogging2.PreviewResourceImage;
-			result.VerticalNogging.PreviewResourceImage = proiFix + result.VerticalNogging.PreviewResourceImage;
+			result.Ridge.PreviewResourceImage = prefix + result.Ridge.PreviewResourceImage;
+			result.Nogging.PreviewResourceImage = prefix + result.Nogging.PreviewResourceImage;
+			result.Nogging2.PreviewResourceImage = prefix + result.Nogging2.PreviewResourceImage;
+			result.VerticalNogging.PreviewResourceImage = prefix + result.VerticalNogging.PreviewResourceImage;
 			result.Brace.PreviewResourceImage = result.Brace.PreviewResourceImage;
 
 
@@ -567,34 +567,34 @@ namespace DrataVo.Revit.FramingExtensions4D.Forms
 			{
 				// Folder prefix for the host. Any non-wall host other than RoofFrame is treated as
 				// a floor. For example, RoofFrame gives "...\\Tree\\Roof_Flooring\\Ridge.png".
-				var humFix = "Floor";
+				var folderPrefix = "Floor";
 				if (ft == FrameHostType.RoofFrame)
 				{
-					humFix = "Roof";
+					folderPrefix = "Roof";
 				}
-				result.CommonSettings.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + humFix + "_Flooring\\Common_Settings.png";
+				result.CommonSettings.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + folderPrefix + "_Flooring\\Common_Settings.png";
 				result.CommonSettings.PreviewResourceImage = "FlooringWallFrame";
-				result.WallFraming.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + humFix + "_Flooring\\Wall_Framing.png";
-				result.WindowFraming.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + humFix + "_Flooring\\Window_Framing.png";
+				result.WallFraming.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + folderPrefix + "_Flooring\\Wall_Framing.png";
+				result.WindowFraming.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + folderPrefix + "_Flooring\\Window_Framing.png";
 				result.WindowFraming.PreviewResourceImage = "LogOpeningFrame";
-				result.DoorFraming.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + humFix + "_Flooring\\Door_Framing.png";
+				result.DoorFraming.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + folderPrefix + "_Flooring\\Door_Framing.png";
 				result.DoorFraming.PreviewResourceImage = "LogOpeningFrame";
-				result.OpeningFraming.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + humFix + "_Flooring\\Opening_Framing.png";
+				result.OpeningFraming.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + folderPrefix + "_Flooring\\Opening_Framing.png";
 				result.OpeningFraming.PreviewResourceImage = "LogOpeningFrame";
-				result.LConnection.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + humFix + "_Flooring\\L_Connections.png";
-				result.TConnection.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + humFix + "_Flooring\\T_Connections.png";
-				result.FConnection.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + humFix + "_Flooring\\Free_End_Connection.png";
-				result.VConnection.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + humFix + "_Flooring\\V_Connections.png";
-				result.Ridge.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + humFix + "_Flooring\\Ridge.png";
+				result.LConnection.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + folderPrefix + "_Flooring\\L_Connections.png";
+				result.TConnection.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + folderPrefix + "_Flooring\\T_Connections.png";
+				result.FConnection.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + folderPrefix + "_Flooring\\Free_End_Connection.png";
+				result.VConnection.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + folderPrefix + "_Flooring\\V_Connections.png";
+				result.Ridge.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + folderPrefix + "_Flooring\\Ridge.png";
 				result.Nogging.PreviewResourceImage = "LogOpeningFrame";
-				result.Nogging.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + humFix + "_Flooring\\Common_Settings.png";
+				result.Nogging.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + folderPrefix + "_Flooring\\Common_Settings.png";
 				result.Nogging2.PreviewResourceImage = "LogOpeningFrame";
-				result.Nogging2.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + humFix + "_Flooring\\Common_Settings.png";
+				result.Nogging2.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + folderPrefix + "_Flooring\\Common_Settings.png";
 				result.VerticalNogging.PreviewResourceImage = "LogOpeningFrame";
-				result.VerticalNogging.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + humFix + "_Flooring\\FLFlooring.png";
+				result.VerticalNogging.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + folderPrefix + "_Flooring\\FLFlooring.png";
 				// This fixed English caption is not localized.
 				result.Nogging2.DisplayName = "Flooring";
-				result.Brace.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + humFix + "_Flooring\\Bracing.png";
+				result.Brace.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + folderPrefix + "_Flooring\\Bracing.png";
                 result.CommonSettings.PreviewResourceImage = "FlooringWallFrame";
                 result.WallFraming.IsVisible = true;
 				result.WindowFraming.IsVisible = true;
@@ -613,9 +613,9 @@ namespace DrataVo.Revit.FramingExtensions4D.Forms
 				result.Nogging.DisplayName =  FramingLocalizationUtils.GetString("glocalCaptionTransverseFlooring","");
 				// These three icons come from the "<host>Frame" folder, for example "FloorFrame",
 				// not from the "_Flooring" folder.
-				result.VerAdditionalElements.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + humFix + "Frame\\AddVer.png";
-				result.HorAdditionalElements.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + humFix + "Frame\\AddHor.png";
-				result.CutOpenings.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + humFix + "Frame\\CutOpenings.png";
+				result.VerAdditionalElements.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + folderPrefix + "Frame\\AddVer.png";
+				result.HorAdditionalElements.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + folderPrefix + "Frame\\AddHor.png";
+				result.CutOpenings.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + folderPrefix + "Frame\\CutOpenings.png";
 
 			}
 			else
@@ -713,28 +713,28 @@ namespace DrataVo.Revit.FramingExtensions4D.Forms
 			{
 				// Same host-folder rule as GetSidingInfo. For example, a roof host gives
 				// "...\\Tree\\Roof_Batten\\Noging.png".
-				var humFix = "Floor";
+				var folderPrefix = "Floor";
 				if (ft == FrameHostType.RoofFrame)
 				{
-					humFix = "Roof";
+					folderPrefix = "Roof";
 				}
 
-				result.CommonSettings.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + humFix + "_Batten\\Common_Settings.png";
-				result.WallFraming.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + humFix + "_Batten\\Wall_Framing.png";
-				result.WindowFraming.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + humFix + "_Batten\\Window_Framing.png";
-				result.DoorFraming.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + humFix + "_Batten\\Door_Framing.png";
-				result.OpeningFraming.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + humFix + "_Batten\\Opening_Framing.png";
-				result.LConnection.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + humFix + "_Batten\\L_Connections.png";
-				result.TConnection.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + humFix + "_Batten\\T_Connections.png";
-				result.FConnection.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + humFix + "_Batten\\Free_End_Connection.png";
-				result.VConnection.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + humFix + "_Batten\\V_Connections.png";
-				result.Ridge.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + humFix + "_Batten\\Ridge.png";
-				result.Nogging.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + humFix + "_Batten\\Noging.png";
-				result.Nogging2.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + humFix + "_Batten\\Noging.png";
+				result.CommonSettings.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + folderPrefix + "_Batten\\Common_Settings.png";
+				result.WallFraming.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + folderPrefix + "_Batten\\Wall_Framing.png";
+				result.WindowFraming.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + folderPrefix + "_Batten\\Window_Framing.png";
+				result.DoorFraming.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + folderPrefix + "_Batten\\Door_Framing.png";
+				result.OpeningFraming.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + folderPrefix + "_Batten\\Opening_Framing.png";
+				result.LConnection.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + folderPrefix + "_Batten\\L_Connections.png";
+				result.TConnection.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + folderPrefix + "_Batten\\T_Connections.png";
+				result.FConnection.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + folderPrefix + "_Batten\\Free_End_Connection.png";
+				result.VConnection.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + folderPrefix + "_Batten\\V_Connections.png";
+				result.Ridge.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + folderPrefix + "_Batten\\Ridge.png";
+				result.Nogging.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + folderPrefix + "_Batten\\Noging.png";
+				result.Nogging2.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + folderPrefix + "_Batten\\Noging.png";
 				// VerticalNogging takes its icon from the "<host>Frame" folder, not from
 				// "_Batten".
-				result.VerticalNogging.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + humFix + "Frame\\ContinuousNoging.png";
-				result.Brace.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + humFix + "_Batten\\Bracing.png";
+				result.VerticalNogging.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + folderPrefix + "Frame\\ContinuousNoging.png";
+				result.Brace.ResourceImage = "pack://application:,,,/DrataVo.Revit.FramingExtensions4D;component\\Forms\\Resources\\Images\\Tree\\" + folderPrefix + "_Batten\\Bracing.png";
 
 
 				result.CommonSettings.PreviewResourceImage = "BattenWallFrame";
